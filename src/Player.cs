@@ -15,11 +15,10 @@ namespace ConsoleApp3
         private String playerBuild;
         private int playerHealth;
         /// <summary>
-        /// Stays null until getGuns runs. Routes that skip buying a gun (findHerAlone option 2, or
-        /// goToPolice through findHerAlone) reach the basement scenes with this still null, and
-        /// string concatenation prints null as an empty string.
+        /// Stays "bare hands" until getGuns runs. Routes that skip buying a gun (findHerAlone option
+        /// 2, or goToPolice through findHerAlone) reach the basement scenes with this value.
         /// </summary>
-        private String playerGun;
+        private String playerGun = "bare hands";
         /// <summary>
         /// Public and starts false. Neither stealthEntry nor goToBasementStealth sets it.
         /// </summary>
@@ -616,7 +615,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             Console.WriteLine("Get the money and tomorrow at this time find the phone on Hollywood Boulevard.. ");
             Thread.Sleep(2300);
-            Console.WriteLine("Tick-Tock, " + getPlayerName() + "Tick-Tock");
+            Console.WriteLine("Tick-Tock, " + getPlayerName() + " Tick-Tock");
             Thread.Sleep(2300);
             Console.ResetColor();
             Console.Clear();
@@ -776,12 +775,48 @@ namespace ConsoleApp3
         }
 
         /// <summary>
-        /// Choosing option 2 in getTheMoney calls this and returns with no further output, so the
-        /// story unwinds back up the call chain.
+        /// Choosing option 2 in getTheMoney calls this. Like askForHelp, it ends in a coin flip:
+        /// getting caught ends the process, while getting away leads on to goodToGo.
         /// </summary>
         public void robABank()
         {
+            Console.WriteLine("You decide to rob a bank..");
+            Thread.Sleep(2300);
+            Console.WriteLine("You put on a mask and walk into the nearest bank with your " + getPlayerGun());
+            Thread.Sleep(2300);
+            Console.BackgroundColor = System.ConsoleColor.Black;
+            Console.ForegroundColor = System.ConsoleColor.Red;
+            Console.WriteLine("EVERYBODY ON THE GROUND! Fill the bag, quickly!");
+            Thread.Sleep(2300);
+            Console.ResetColor();
+            Console.Clear();
+            Console.WriteLine("You run out of the bank with the bag..");
+            Thread.Sleep(2300);
 
+            Random rnd = new Random();
+            double chance = rnd.NextDouble();
+            if (chance > 0.5)
+            {
+                Console.BackgroundColor = System.ConsoleColor.Black;
+                Console.ForegroundColor = System.ConsoleColor.Blue;
+                Console.WriteLine("FREEZE! POLICE!");
+                Thread.Sleep(2300);
+                Console.ResetColor();
+                Console.Clear();
+                Console.WriteLine("You got caught.. and Brandon never got his money");
+                Thread.Sleep(2300);
+                Console.WriteLine("You got your girlfriend killed");
+                Thread.Sleep(2300);
+                Console.WriteLine("The end!");
+                Thread.Sleep(2300);
+                Environment.Exit(1);
+            }
+            else
+            {
+                Console.WriteLine("You got away! Now you have the missing $170.000");
+                Thread.Sleep(2300);
+                goodToGo();
+            }
         }
 
         /// <summary>
@@ -861,11 +896,30 @@ namespace ConsoleApp3
         }
 
         /// <summary>
-        /// Called at the end of goodToGo. It returns at once, so the story unwinds from there.
+        /// Called at the end of goodToGo. The happy ending returns normally, as decideToWait does.
         /// </summary>
         public void goToTheWarehouse()
         {
-            
+            Console.WriteLine("You drive to Melrose Avenue and find the warehouse..");
+            Thread.Sleep(2300);
+            Console.WriteLine("You slowly open the door and go inside..");
+            Thread.Sleep(2300);
+            Console.WriteLine("It's dark.. you hear someone crying..");
+            Thread.Sleep(2300);
+            Console.BackgroundColor = System.ConsoleColor.Black;
+            Console.ForegroundColor = System.ConsoleColor.Red;
+            Console.WriteLine("It's me! I'm here!");
+            Thread.Sleep(2300);
+            Console.ResetColor();
+            Console.Clear();
+            Console.WriteLine("You find your girlfriend tied to a chair.. she is alive!");
+            Thread.Sleep(2300);
+            Console.WriteLine("You untie her and hold her tight..");
+            Thread.Sleep(2300);
+            Console.WriteLine("Brandon got his money, but you got your girlfriend back..");
+            Thread.Sleep(2300);
+            Console.WriteLine("The end!");
+            Thread.Sleep(2300);
         }
 
         /// <summary>
