@@ -246,8 +246,8 @@ namespace ConsoleApp3
         }
 
         /// <summary>
-        /// Reached both from the gun shop and directly from findHerAlone, so playerGun may or may
-        /// not be set when the basement scenes are reached.
+        /// Reached both from the gun shop and directly from findHerAlone, so playerGun may still be
+        /// "bare hands" when the basement scenes are reached.
         /// </summary>
         public void findEvidence()
         {
