@@ -92,11 +92,10 @@ namespace ConsoleApp3
             // prompt because the prompt is written before the loop, not inside it.
             do
             {
-            // Convert.ToInt32 on a line that is not a whole number throws FormatException, and a
-            // number beyond the int range throws OverflowException; nothing here catches either.
-            // If standard input has ended, ReadLine returns null and Convert.ToInt32 turns that
-            // into 0, which hits the default branch and loops.
-            int option = Convert.ToInt32(Console.ReadLine());
+            // int.TryParse leaves 0 for a line that is not a whole number, for a number beyond the
+            // int range, and for the null ReadLine returns once standard input has ended; 0 hits
+            // the default branch and loops.
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:
@@ -140,7 +139,7 @@ namespace ConsoleApp3
             do
             {
                 Console.WriteLine("Press 1 to wait or 2 to search for her alone!");
-                int option = Convert.ToInt32(Console.ReadLine());
+                int.TryParse(Console.ReadLine(), out int option);
             switch (option) {
                 case 1:
                     {
@@ -193,7 +192,7 @@ namespace ConsoleApp3
             // The 2.3-second pause comes after the prompt and before the input read, so input
             // typed during the pause is buffered and read afterwards.
             Thread.Sleep(2300);
-            int option = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:
@@ -272,7 +271,7 @@ namespace ConsoleApp3
             do
             {
             Console.WriteLine("What do you do? 1 - Go to the police : 2 - Go alone");
-            int option = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:
@@ -309,7 +308,7 @@ namespace ConsoleApp3
             {
             Console.WriteLine("What do you do? 1 - Wait : 2 - Go alone");
             Thread.Sleep(2300);
-            int option = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:
@@ -343,7 +342,7 @@ namespace ConsoleApp3
             do
             {
             Console.WriteLine("What do you do? 1 - Breach the door and go in : 2 - Try to enter stealthy");
-            int option = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:
@@ -563,7 +562,7 @@ namespace ConsoleApp3
             do
             {
             Console.WriteLine("What do you say? 1 - Threaten him : 2 - Beg him to let your girlfriend go : 3 - Tell him how can you free your girlfriend");
-            int option = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:
@@ -704,7 +703,7 @@ namespace ConsoleApp3
             Thread.Sleep(2300);
             // An invalid number reprints both options, including their pauses, before reading
             // again.
-            int  option = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int option);
             switch (option)
             {
                 case 1:

@@ -22,13 +22,12 @@ namespace ConsoleApp3
             do
             {
                 Console.WriteLine("How old are you? - Player's age starts from 24!");
-                // Convert.ToInt32 on console text throws FormatException for non-numeric input and
-                // OverflowException for values outside Int32; neither is caught, so such input
-                // ends the program instead of repeating the prompt.
-                PlayerAge = Convert.ToInt32(Console.ReadLine());
+                // int.TryParse leaves 0 for non-numeric input and for values outside Int32; 0 is
+                // below 24, so such input repeats the prompt.
+                int.TryParse(Console.ReadLine(), out PlayerAge);
             } while (PlayerAge < 24);
             Console.WriteLine("Press 1 if you're a runner\n 2 if you're a muscular person\n 3 if you are a hunter");
-            int PlayerPick = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int PlayerPick);
             // Stays empty only on the default branch, and that branch exits, so the Player below
             // always gets one of the three builds.
             string PlayerBuild = "";
@@ -68,7 +67,7 @@ namespace ConsoleApp3
             bool flag = false;
             do
             {
-            int GiftPick = Convert.ToInt32(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int GiftPick);
             switch(GiftPick)
             {
                 case 1:
@@ -119,7 +118,7 @@ namespace ConsoleApp3
             do   {
 
 Console.WriteLine("Press 1 if you want to find her alone or 2 if you want to go to the police");
-int ChoicePick = Convert.ToInt32(Console.ReadLine());
+int.TryParse(Console.ReadLine(), out int ChoicePick);
 if (ChoicePick == 1)
 { 
  newPlayer.findHerAlone();

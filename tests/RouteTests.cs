@@ -8,8 +8,8 @@ namespace ConsoleApp3.Tests
         [Fact]
         public void youngAgeIsAskedAgainAndUnknownBuildSaysBye()
         {
-            var (exitCode, output) = Game.play("Ann", "23", "30", "4");
-            Assert.Equal(2, Game.count(output, "How old are you?"));
+            var (exitCode, output) = Game.play("Ann", "23", "abc", "30", "4");
+            Assert.Equal(3, Game.count(output, "How old are you?"));
             Assert.Contains("Please come back when you really want to play. Bye!", output);
             Assert.DoesNotContain("You are going home from your job", output);
             Assert.Equal(1, exitCode);
@@ -21,12 +21,12 @@ namespace ConsoleApp3.Tests
         [Fact]
         public void waitingForThePoliceEndsWithHerFoundDead()
         {
-            var (exitCode, output) = Game.play("Ann", "30", "1", "9", "1", "Maria", "3", "2", "1");
+            var (exitCode, output) = Game.play("Ann", "30", "1", "9", "x", "1", "Maria", "3", "two", "2", "1");
             Assert.Contains("\n500\n", output);
-            Assert.Contains("Try again", output);
+            Assert.Equal(2, Game.count(output, "Try again"));
             Assert.Contains("today is the moment to ask her to marry you!", output);
             Assert.Contains("Maria, WHERE ARE YOU?", output);
-            Assert.Equal(2, Game.count(output, "Press 1 if you want to find her alone or 2 if you want to go to the police"));
+            Assert.Equal(3, Game.count(output, "Press 1 if you want to find her alone or 2 if you want to go to the police"));
             Assert.Contains("They tell you to come back in 3 days", output);
             Assert.Contains("Your girlfriend was found dead..", output);
             Assert.Equal(0, exitCode);
@@ -55,8 +55,9 @@ namespace ConsoleApp3.Tests
         [Fact]
         public void boughtGunBreachesTheCabinAndThreatKillsHer()
         {
-            var (exitCode, output) = Game.play("Ann", "30", "3", "3", "Maria", "1", "1", "9", "4", "1", "2", "1", "1");
+            var (exitCode, output) = Game.play("Ann", "30", "3", "3", "Maria", "1", "", "1", "9", "4", "1", "2", "1", "1");
             Assert.Contains("\n600\n", output);
+            Assert.Equal(2, Game.count(output, "Press 1 if you want to buy guns or 2 if you do not!"));
             Assert.Contains("a giant teddy bear and some flowers.", output);
             Assert.Equal(2, Game.count(output, "Press 1 to buy an uzzi"));
             Assert.Contains("You enter the basement with your Desert Eagle", output);
