@@ -64,7 +64,7 @@ namespace ConsoleApp3
             System.Threading.Thread.Sleep(2300);
             // Set only by the three gift cases; any other number prints "Try again" and the loop
             // reads again.
-            bool flag = false;
+            bool GiftChosen = false;
             do
             {
             int.TryParse(Console.ReadLine(), out int GiftPick);
@@ -73,25 +73,25 @@ namespace ConsoleApp3
                 case 1:
                 Console.WriteLine("It was time. After 4 years of being together, today is the moment to ask her to marry you!");
                 System.Threading.Thread.Sleep(2300);
-                flag = true;
+                GiftChosen = true;
 
                 break;
                 case 2:
                 Console.WriteLine("You were too busy with work so you got her some flowers. Roses, her favourites.");
                 System.Threading.Thread.Sleep(2300);
-                flag = true;
+                GiftChosen = true;
                 break;
                 case 3:
                 Console.WriteLine("Almost nothing says I LOVE YOU better than a giant teddy bear and some flowers.");
                 System.Threading.Thread.Sleep(2300);
-                flag = true;
+                GiftChosen = true;
                 break;
                 default:
                 Console.WriteLine("Try again");
                 System.Threading.Thread.Sleep(2300);
                 break;
             }
-            } while (flag == false);
+            } while (GiftChosen == false);
             Console.WriteLine("You slowly open the door.");
             System.Threading.Thread.Sleep(2300);
             Console.WriteLine("You have a shock! The living room is absolutely destroyed!");
@@ -112,7 +112,7 @@ namespace ConsoleApp3
             System.Threading.Thread.Sleep(2300);
             Console.WriteLine("You can't find her. Scared, you have 2 choices:");
             System.Threading.Thread.Sleep(2300);
-            bool flag2 = false;
+            bool PathChosen = false;
             // Unlike the gift loop, a wrong number here prints the same prompt again without a
             // "Try again" message or a pause.
             do   {
@@ -122,15 +122,15 @@ int.TryParse(Console.ReadLine(), out int ChoicePick);
 if (ChoicePick == 1)
 { 
  newPlayer.findHerAlone();
-flag2 = true;
+PathChosen = true;
 } 
 else if (ChoicePick == 2) 
 {
  newPlayer.goToPolice();
- flag2 = true;
+ PathChosen = true;
 }
             } 
-        while (flag2 == false);
+        while (PathChosen == false);
    }
 }
 }
