@@ -30,15 +30,15 @@ namespace ConsoleApp3
             this.playerAge = playerAge;
             this.playerBuild = playerBuild;
             // Health depends on the build, so playerBuild must be assigned before this call.
-            this.playerHealth = setPlayerHealth();
+            this.playerHealth = calculatePlayerHealth();
         }
 
         /// <summary>
         /// Exact, case-sensitive string match: "Runner" gives 500, "Hunter" gives 600, and any
-        /// other value, null included, gives 400. Despite the name, this method only returns the
-        /// value and never assigns the field.
+        /// other value, null included, gives 400. This method only returns the value and never
+        /// assigns the field.
         /// </summary>
-        public int setPlayerHealth()
+        public int calculatePlayerHealth()
         {
             // Comparing strings with == in C# compares their contents, not references.
             if (this.playerBuild == "Runner") return 500;
